@@ -47,6 +47,14 @@ namespace Sigee.Tests
             return Regex.Matches(navegador.Html, "_lblNomeDespesa_").Count;
         }
 
+        private void AbrirPagina2DeItens(int quantidade)
+        {
+            Semear(1, Enumerable.Range(1, quantidade).Select(i => "Item " + i.ToString("00")).ToArray());
+            navegador.Abrir("Despesas.aspx");
+            Pesquisar(prefixo);
+            navegador.Paginar("Page$2");
+        }
+
         public void Dispose()
         {
             Sql("DELETE FROM TipoDespesa WHERE NomeDespesa LIKE @p0 || '%'", prefixo);
@@ -85,25 +93,21 @@ namespace Sigee.Tests
         }
 
         [Fact]
-        public void Pagina_2_mostra_as_linhas_apos_a_25_com_a_pesquisa_em_vigor()
+        public void Pagina_2_mostra_as_linhas_apos_a_25_com_a_pesquisa_em_vigor_e_nova_pesquisa_volta_a_pagina_1()
         {
-            Semear(1, Enumerable.Range(1, 30).Select(i => "Item " + i.ToString("00")).ToArray());
-            navegador.Abrir("Despesas.aspx");
-            Pesquisar(prefixo);
-
-            navegador.Paginar("Page$2");
+            AbrirPagina2DeItens(30);
             Assert.Equal(5, LinhasMostradas());
             Assert.Contains(">" + prefixo + "Item 26<", navegador.Html);
             Assert.Contains(">" + prefixo + "Item 30<", navegador.Html);
+
+            Pesquisar(prefixo);
+            Assert.Contains(">" + prefixo + "Item 01<", navegador.Html);
         }
 
         [Fact]
         public void Excluir_na_pagina_2_apaga_exatamente_a_linha_clicada()
         {
-            Semear(1, Enumerable.Range(1, 28).Select(i => "Item " + i.ToString("00")).ToArray());
-            navegador.Abrir("Despesas.aspx");
-            Pesquisar(prefixo);
-            navegador.Paginar("Page$2");
+            AbrirPagina2DeItens(28);
 
             navegador.Clicar("imgDeletar", navegador.Linha(prefixo + "Item 27"));
 

@@ -13,6 +13,7 @@ namespace Sigee.Tests
         private static readonly Uri Site = new Uri(Environment.GetEnvironmentVariable("SIGEE_URL") ?? "http://localhost:8080/");
         private readonly HttpClient cliente = new HttpClient();
         private Uri endereco;
+        private Dictionary<string, string> campos;
 
         public string Html { get; private set; }
 
@@ -48,8 +49,6 @@ namespace Sigee.Tests
             var alvo = Regex.Match(WebUtility.HtmlDecode(Html), @"__doPostBack\('([^']*)','" + Regex.Escape(argumento) + "'").Groups[1].Value;
             Enviar(new Dictionary<string, string> { { "__EVENTTARGET", alvo }, { "__EVENTARGUMENT", argumento } });
         }
-
-        private Dictionary<string, string> campos = new Dictionary<string, string>();
 
         private void Enviar(Dictionary<string, string> clique)
         {
