@@ -55,6 +55,17 @@ namespace Sigee.Tests
             navegador.Paginar("Page$2");
         }
 
+        // Salva o formulário com o nome e Não; a lista mostra a linha com NÃO e há uma só linha do teste.
+        private void SalvarInativoEConferirNaLista(string nome)
+        {
+            navegador.Preencher("txtNome", prefixo + nome);
+            navegador.Preencher("rblAtivo", "0");
+            navegador.Clicar("btnSalvar");
+            Pesquisar(prefixo);
+            Assert.Contains(">NÃO<", navegador.Linha(prefixo + nome));
+            Assert.Equal(1L, Contar());
+        }
+
         public void Dispose()
         {
             Sql("DELETE FROM TipoDespesa WHERE NomeDespesa LIKE @p0 || '%'", prefixo);
@@ -129,12 +140,7 @@ namespace Sigee.Tests
             Assert.Contains("alert alert-info", navegador.Html);
             Assert.Contains("$btnSalvar\"", navegador.Html);
 
-            navegador.Preencher("txtNome", prefixo + "Internet");
-            navegador.Preencher("rblAtivo", "0");
-            navegador.Clicar("btnSalvar");
-            Pesquisar(prefixo);
-            Assert.Contains(">NÃO<", navegador.Linha(prefixo + "Internet"));
-            Assert.Equal(1L, Contar());
+            SalvarInativoEConferirNaLista("Internet");
         }
 
         [Fact]
@@ -148,12 +154,7 @@ namespace Sigee.Tests
             Assert.Contains("value=\"" + prefixo + "Telefone\"", navegador.Html);
             Assert.Matches("value=\"1\" checked", navegador.Html);
 
-            navegador.Preencher("txtNome", prefixo + "Celular");
-            navegador.Preencher("rblAtivo", "0");
-            navegador.Clicar("btnSalvar");
-            Pesquisar(prefixo);
-            Assert.Contains(">NÃO<", navegador.Linha(prefixo + "Celular"));
-            Assert.Equal(1L, Contar());
+            SalvarInativoEConferirNaLista("Celular");
         }
     }
 }
