@@ -874,8 +874,8 @@ namespace ASP {
             // The name must match a ContentPlaceHolder ID in SigeeMaster.Master. If it does not,
             // the content has no place to render.
             this.AddContentTemplate("cphConteudoPrincipal", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1)));
-            System.Web.UI.IParserAccessor tmp = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            tmp.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
